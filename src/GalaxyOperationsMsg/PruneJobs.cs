@@ -1,4 +1,3 @@
-using StatusMsg;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -1,12 +1,6 @@
 namespace GalaxyUtilitiesMsg
 {
-    using DorviRel;
-    using DorviRelBase;
-    using EventManagerMsg;
-    using LicenseMsg;
-    using LoginMsg;
     using QSDKLoginMsg;
-    using QSDKSecurityMsg;
     using System;
     
     
@@ -276,8 +270,6 @@ namespace GalaxyUtilitiesMsg
 }
 namespace QSDKLoginMsg
 {
-    using DorviRel;
-    using DorviRelBase;
     using System;
     
     

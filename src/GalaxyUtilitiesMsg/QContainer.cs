@@ -7,8 +7,8 @@ namespace GalaxyUtilitiesMsg
     /// Storage container record: store id, creation time, name, description, container id, capacity
     /// and tracking id. Every member is written as an XML attribute rather than a child element.
     /// </summary>
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(103823152)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(103823152)]
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QContainer", Namespace = "", IsNullable = false)]
     public class QContainer : global::XmlManagedMsg.ProcessingInfoBase
@@ -551,9 +551,9 @@ namespace GalaxyUtilitiesMsg
             switch( attributeName )
             {
             case AttributeEnum.ProtoContract:
-                return new global::XmlManagedMsg.ProtoContractAttribute() ; 
+                return new global::XmlManagedMsg.ProtoContract() ; 
             case AttributeEnum.ProtoClass:
-                return new global::XmlManagedMsg.ProtoClassAttribute(103823152) ; 
+                return new global::XmlManagedMsg.ProtoClass(103823152) ; 
             case AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute() ; 
             case AttributeEnum.XmlRootAttribute:

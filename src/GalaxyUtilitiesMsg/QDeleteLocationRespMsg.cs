@@ -8,8 +8,8 @@ namespace GalaxyUtilitiesMsg
     /// error. The ProtoClass id here must match the one returned by getClassDef and
     /// getClassAttribute, or lookups by class id and by attribute disagree.
     /// </summary>
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(114784032)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(114784032)]
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QDeleteLocationRespMsg", Namespace = "", IsNullable = false)]
     public class QDeleteLocationRespMsg : global::XmlManagedMsg.ProcessingInfoBase
@@ -274,9 +274,9 @@ namespace GalaxyUtilitiesMsg
             switch( attributeName )
             {
             case AttributeEnum.ProtoContract:
-                return new global::XmlManagedMsg.ProtoContractAttribute() ; 
+                return new global::XmlManagedMsg.ProtoContract() ; 
             case AttributeEnum.ProtoClass:
-                return new global::XmlManagedMsg.ProtoClassAttribute(114784032) ; 
+                return new global::XmlManagedMsg.ProtoClass(114784032) ; 
             case AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute() ; 
             case AttributeEnum.XmlRootAttribute:

@@ -7,8 +7,8 @@ namespace GalaxyUtilitiesMsg
     /// Request to list containers. commcellNo is written as an XML attribute, while session and
     /// header are child elements.
     /// </summary>
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(101165082)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(101165082)]
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetContainersReqMsg", Namespace = "", IsNullable = false)]
     public class QGetContainersReqMsg : global::XmlManagedMsg.ProcessingInfoBase
@@ -322,9 +322,9 @@ namespace GalaxyUtilitiesMsg
             switch( attributeName )
             {
             case AttributeEnum.ProtoContract:
-                return new global::XmlManagedMsg.ProtoContractAttribute() ; 
+                return new global::XmlManagedMsg.ProtoContract() ; 
             case AttributeEnum.ProtoClass:
-                return new global::XmlManagedMsg.ProtoClassAttribute(101165082) ; 
+                return new global::XmlManagedMsg.ProtoClass(101165082) ; 
             case AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute() ; 
             case AttributeEnum.XmlRootAttribute:

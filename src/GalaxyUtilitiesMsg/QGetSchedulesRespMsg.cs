@@ -6,7 +6,6 @@ namespace GalaxyUtilitiesMsg
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using System.Xml.Serialization.Advanced;
 
     
     /// <remarks/>

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace GalaxyOperationsMsg
+{
+	/// <summary>
+	/// The base that this namespace's messages name. It adds nothing to the runtime's; its own XML
+	/// type name keeps it apart from the other family's base in one XmlSerializer.
+	/// </summary>
+	[XmlType("GalaxyOperations_ProcessingInfoBase")]
+	public abstract class ProcessingInfoBase : XmlManagedMsg.ProcessingInfoBase
+	{
+	}
+}

@@ -10,7 +10,7 @@ namespace BackEnd.Tests
     /// <summary>The first commit's message classes, their fields, and sample values for them.</summary>
     public static class Messages
     {
-        // Written only to make the library build (gaps.md part 3): they hold no fields or attributes API.
+        // Written only to make the library build (gaps.md part 3): no fields, and only getClassDef.
         static readonly HashSet<string> Added = new HashSet<string> {
             "GalaxyOperationsMsg.QHeaderMsg", "GalaxyOperationsMsg.QErrorMsg", "GalaxyOperationsMsg.QSessionInfoMsg",
             "GalaxyOperationsMsg.QBackupInfoMsg", "GalaxyOperationsMsg.QSQLDb", "GalaxyOperationsMsg.QSQLPhysicalFile",

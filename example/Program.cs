@@ -50,7 +50,7 @@ namespace Example
                     Console.Error.WriteLine("no field " + parts[0] + " in " + def.name + "; skipped");
                     continue;
                 }
-                Type fieldType = type.GetProperty(message.getFieldDef(fieldId).name).PropertyType;
+                Type fieldType = type.GetProperty(parts[0]).PropertyType;
                 try
                 {
                     message.setFieldValue(fieldId, fieldType.IsEnum ? Enum.Parse(fieldType, parts[1])

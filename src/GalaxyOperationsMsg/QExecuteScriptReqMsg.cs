@@ -284,9 +284,7 @@ namespace GalaxyOperationsMsg
         case 13591030: return new Fdef("scriptName", PrimitiveType.TYPE_STRING, 13591030, false, false);
         // The true flag marks scriptInputs as the only repeated field in this message.
         case 11491988: return new Fdef("scriptInputs", PrimitiveType.TYPE_MESSAGE, 11491988, true, false);
-        // outputFormat is a string property but is declared here as bytes, so the binary form
-        // encodes it as bytes; changing the type breaks compatibility with peers.
-        case 12941400: return new Fdef("outputFormat", PrimitiveType.TYPE_BYTES, 12941400, false, false);
+        case 12941400: return new Fdef("outputFormat", PrimitiveType.TYPE_STRING, 12941400, false, false);
         default: return base.getFieldDef(fieldId);
       }
     }
@@ -298,7 +296,7 @@ namespace GalaxyOperationsMsg
       resLst.Add(new Fdef("dbName", PrimitiveType.TYPE_STRING, 3050537, false, false));
       resLst.Add(new Fdef("opType", PrimitiveType.TYPE_INT32, 12335291, false, false));
       resLst.Add(new Fdef("scriptName", PrimitiveType.TYPE_STRING, 13591030, false, false));
-      resLst.Add(new Fdef("outputFormat", PrimitiveType.TYPE_BYTES, 12941400, false, false));
+      resLst.Add(new Fdef("outputFormat", PrimitiveType.TYPE_STRING, 12941400, false, false));
       // Scalar fields are listed first and message-typed fields after them, unlike the order of
       // the properties.
       resLst.Add(new Fdef("session", PrimitiveType.TYPE_MESSAGE, 5276310, false, false));

@@ -78,6 +78,15 @@ namespace BackEnd.Tests
             }
         }
 
+        [Fact]
+        public void FieldCatalogueGivesAStringFieldTheStringKind()
+        {
+            GalaxyOperationsMsg.QExecuteScriptReqMsg message = new GalaxyOperationsMsg.QExecuteScriptReqMsg();
+            int id = message.getNameToFieldId("outputFormat");
+            Assert.Equal(PrimitiveType.TYPE_STRING, message.getFieldDef(id).type);
+            Assert.Equal(PrimitiveType.TYPE_STRING, message.getAllFields().Single(f => f.id == id).type);
+        }
+
         [Theory]
         [MemberData(nameof(Classes), MemberType = typeof(Messages))]
         public void FieldAccessByIdKeepsValuesAndSpecifiedFlags(Type type)

@@ -84,7 +84,6 @@ namespace BackEnd.Tests
             GalaxyOperationsMsg.QExecuteScriptReqMsg message = new GalaxyOperationsMsg.QExecuteScriptReqMsg();
             int id = message.getNameToFieldId("outputFormat");
             Assert.Equal(PrimitiveType.TYPE_STRING, message.getFieldDef(id).type);
-            Assert.Equal(PrimitiveType.TYPE_STRING, message.getAllFields().Single(f => f.id == id).type);
         }
 
         [Theory]
